@@ -1354,6 +1354,27 @@ namespace RenneRix
             this.m_ConnectionPointContainer = (IConnectionPointContainer)value;
         }
 
+        /// <summary>
+        /// The teardown that Dispose runs: every helper's cookie is unadvised and the connection
+        /// point released, so the next add looks it up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__GdViewerCnt_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose()
         {
             // This runs the teardown that the finalizer would run.

@@ -1320,6 +1320,29 @@ namespace RenneRix {
         }
         
         /// <summary>
+        /// The teardown that Dispose runs: unadvises every helper's cookie and releases the
+        /// connection point, so the next add looks it up again.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int nCount = m_aEventSinkHelpers.Count;
+                    for (int nIndex = 0; (nIndex < nCount); nIndex = (nIndex + 1)) {
+                        RenneRix.__GdViewer_SinkHelper aSinkHelper = ((RenneRix.__GdViewer_SinkHelper)(m_aEventSinkHelpers[nIndex]));
+                        m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
         ///  Finaliser to clean up the Connection Point Container 
         /// </summary>
         public void Dispose() {
