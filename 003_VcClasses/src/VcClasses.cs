@@ -467,7 +467,7 @@ namespace VcClasses
                     {
                         case 0:
                             MyImage.SaveAsTIFF(TargetFile + "tif",
-                                TifCompression.TifCompressionLZW);
+                                TifCompression.CompressionLZW);
                             break;
                         case 1:
                             MyImage.SaveAsPDF(
