@@ -27,7 +27,7 @@ namespace ConvertExample
             ConfigData config = new ConfigData();
             RegistryKey key = Registry.LocalMachine.OpenSubKey("software\\TALSAREN\\VcAutoConvert");
             config.IsRegistered = config.CheckRegistered(key == null ? "Unregistered" : (string)key.GetValue("Serial", "Unregistered"));
-            config.ConvertPath = options["converter"];
+            config.ConvertPath = Path.GetFullPath(options["converter"]);
             config.Source = options["source"];
             config.SourceAsTarget = !options.TryGetValue("output", out value);
             config.OutputDirectory = value;
