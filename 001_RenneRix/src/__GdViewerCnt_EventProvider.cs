@@ -1358,7 +1358,7 @@ namespace RenneRix
         /// The teardown that Dispose runs: every helper's cookie is unadvised and the connection
         /// point released, so the next add looks it up again.
         /// </summary>
-        private void Finalize()
+        private void ReleaseEventConnections()
         {
             lock (this)
             {
@@ -1378,7 +1378,7 @@ namespace RenneRix
         public void Dispose()
         {
             // This runs the teardown that the finalizer would run.
-            this.Finalize();
+            this.ReleaseEventConnections();
             // The finalizer is suppressed so the same teardown does not run a second time during
             // collection.
             GC.SuppressFinalize(this);

@@ -1323,7 +1323,7 @@ namespace RenneRix {
         /// The teardown that Dispose runs: unadvises every helper's cookie and releases the
         /// connection point, so the next add looks it up again.
         /// </summary>
-        private void Finalize() {
+        private void ReleaseEventConnections() {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint != null)) {
@@ -1346,7 +1346,7 @@ namespace RenneRix {
         ///  Finaliser to clean up the Connection Point Container 
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventConnections();
             // Keeps the garbage collector from running the finaliser again once cleanup has been
             // done through Dispose.
             System.GC.SuppressFinalize(this);
