@@ -314,8 +314,7 @@ namespace VcClasses
 
             // Post-processing happens when a watermark, an unregistered copy, GIF output (index 5)
             // or grayscale is requested; otherwise the converter writes the target file directly.
-            // Target indices above 5 reach none of the save cases, so no target file is written on
-            // this path.
+            // Target indices above 5 reach none of the save cases and fail on this path.
             if (m_Watermark || !m_Registered || m_TargetFormat == 5 || m_Grayscale)
             {
                 cImaging MyImage = new cImaging();
@@ -486,6 +485,8 @@ namespace VcClasses
                         case 5:
                             MyImage.SaveAsGIF(TargetFile + "gif");
                             break;
+                        default:
+                            throw new Exception("Zielformat " + m_TargetFormat + " wird hier nicht unterstützt");
                     }
 
                     MyImage.CloseImage(ImageNr);
@@ -545,11 +546,17 @@ namespace VcClasses
                     Log.WriteEntry("Konvertierung ohne Wasserzeichen, Aufruf von VcViewConvert mit Kommando:\n" + VcViewConvert.StartInfo.Arguments, EventLogEntryType.Information);
                 }
 
-                // Unlike the branch above, the converter writes the final file itself, and
-                // failures are not caught here.
+                // Unlike the branch above, the converter writes the final file itself, so its exit
+                // code and the target file are checked here.
                 VcViewConvert.Start();
                 VcViewConvert.WaitForExit();
+                int ExitCode = VcViewConvert.ExitCode;
                 VcViewConvert.Close();
+
+                if (ExitCode != 0 || !File.Exists(TargetFile))
+                {
+                    throw new Exception("Fehler in VcAutoConvertService: VcViewConvert Rückgabewert " + ExitCode + "\nbei Datei " + m_Source);
+                }
 
                 if (m_LogActive)
                 {

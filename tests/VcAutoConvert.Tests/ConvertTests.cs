@@ -142,17 +142,21 @@ namespace VcAutoConvert.Tests
         }
 
         [Fact]
-        public void EachTargetIndexSavesItsFormatAndHigherOnesSaveNothing()
+        public void EachTargetIndexSavesItsFormatAndHigherOnesFailAndKeepTheSource()
         {
             ConfigData config = Config(Drawing("plan.png"), 0);
             Guid[] formats = { ImageFormat.Tiff.Guid, Guid.Empty, ImageFormat.Jpeg.Guid, ImageFormat.Bmp.Guid, ImageFormat.Png.Guid, ImageFormat.Gif.Guid };
             string[] extensions = { "tif", "pdf", "jpg", "bmp", "png", "gif" };
 
-            for (byte target = 0; target < 7; target++)
+            for (byte target = 0; target < 6; target++)
             {
                 config.TargetFormat = target;
                 config.Convert();
             }
+            config.TargetFormat = 6;
+            config.KillSource = true;
+            Assert.Throws<Exception>(() => config.Convert());
+            Assert.True(File.Exists(Local("in", "plan.png")));
 
             for (int target = 0; target < 6; target++)
             {
@@ -169,7 +173,7 @@ namespace VcAutoConvert.Tests
                     Assert.True(TrialMarkPixels(result) > 100, extensions[target]);
                 }
             }
-            Assert.Equal(6, Directory.GetFiles(Local("out", "")).Length);
+            Assert.Equal(6, Directory.GetFiles(Local("out", ""), "plan.*").Length);
         }
 
         [Fact]
