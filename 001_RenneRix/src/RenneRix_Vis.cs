@@ -31,15 +31,15 @@ namespace RenneRix
         private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
         private void Init() {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint temp0;
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
             // Guid(byte[]) needs exactly 16 bytes. The first three fields are read in a different
             // byte order from the textual form, so reordering bytes asks for a different
             // interface.
             global::System.Guid eventsGuid = new global::System.Guid(new byte[] { 165, 231, 192, 148, 203, 139, 80, 75, 137, 232, 119, 133, 152, 128, 19, 217 });
             // If the container has no connection point for this interface, the call raises a COM
             // error and neither later field is set.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out temp0);
-            this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)temp0;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // Created only after the lookup succeeds, so a failed lookup leaves the list null.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
@@ -51,7 +51,7 @@ namespace RenneRix
         }
 
         public void Dispose() {
-            global::System.GC.SuppressFinalize((object)this);
+            global::System.GC.SuppressFinalize(this);
         }
     }
     /// <summary>
