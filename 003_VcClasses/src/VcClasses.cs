@@ -17,18 +17,18 @@ namespace VcClasses
         /// </summary>
         private const int NumTypes = 18;
 
-        private struct m_Types
+        private struct FileType
         {
             public string Name;
             public string Formatstring;
             public string Extension;
         }
 
-        private m_Types[] m_FileType;
+        private FileType[] m_FileType;
 
         public VcFileTypes()
         {
-            m_FileType = new m_Types[NumTypes];
+            m_FileType = new FileType[NumTypes];
             string[] Format = { "TIFF", "PDFRASTER", "JPEG", "BMP", "PNG", "GIF", "CALS", "CGM", "HP-RTL", "PCX", "PDF", "DXF", "DWF", "GBR", "PS", "SVG", "EMF", "WMF" };
             // The positions are the TargetFormat indices used by ConfigData. Indices 0 to 5 are
             // the formats the post-processing path can save.
