@@ -129,17 +129,17 @@ namespace VcClasses
         private ushort    m_Height;
         private ushort    m_Width;
         private bool      m_Watermark;
+        private bool      m_SharedINIFile;
 
         public ConfigData() {
         }
 
         /// <summary>
-        /// The finalizer deletes the INI file when the object is collected. An instance that shares
-        /// its INI path, for example through CopyTo, can therefore lose the file another instance
-        /// still uses.
+        /// The finalizer deletes the INI file when the object is collected, unless CopyTo has shared
+        /// it with another instance that may still use it.
         /// </summary>
         ~ConfigData() {
-            if (m_INIFile != null) {
+            if (m_INIFile != null && !m_SharedINIFile) {
                 File.Delete(m_INIFile);
             }
         }
@@ -282,14 +282,16 @@ namespace VcClasses
         {
             get { return m_INIFile; }
             // Assigning a new path deletes the previous INI file first, even when the new path is
-            // the same, so the file must be written again afterwards.
+            // the same, so the file must be written again afterwards. A file shared through CopyTo
+            // is kept for the other instance.
             set
             {
-                if (m_INIFile != null)
+                if (m_INIFile != null && !m_SharedINIFile)
                 {
                     File.Delete(m_INIFile);
                 }
                 m_INIFile = value;
+                m_SharedINIFile = false;
             }
         }
 
@@ -497,7 +499,7 @@ namespace VcClasses
                     }
 
                     // The temporary file is deleted only on success. The catch deletes the INI
-                    // file instead and leaves the TIFF behind.
+                    // file instead, unless it is shared, and leaves the TIFF behind.
                     File.Delete(TMPFile);
                 }
                 catch (Exception oex)
@@ -506,7 +508,10 @@ namespace VcClasses
                     // CloseImage can receive an id that was never created.
                     MyImage.CloseImage (ImageNr);
                     MyImage.CloseImage (WMImageNr);
-                    File.Delete(m_INIFile);
+                    if (!m_SharedINIFile)
+                    {
+                        File.Delete(m_INIFile);
+                    }
 
                     // The original exception is wrapped as plain text, which drops its type and
                     // stack trace.
@@ -577,8 +582,10 @@ namespace VcClasses
             this.ConvertPath = Original.ConvertPath;
             this.Debug = Original.Debug;
             // The INI property setter runs here, which deletes this instance's previous INI file
-            // before taking over the other path.
+            // before taking over the other path. Both instances then share the file, so neither
+            // deletes it any more.
             this.INIFile = Original.INIFile;
+            this.m_SharedINIFile = Original.m_SharedINIFile = true;
             this.IsRegistered = Original.IsRegistered;
             this.KillSource = Original.KillSource;
             this.LogActive = Original.LogActive;

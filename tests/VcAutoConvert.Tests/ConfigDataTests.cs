@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using VcClasses;
 using Xunit;
 
@@ -103,6 +104,31 @@ namespace VcAutoConvert.Tests
                                copy.LogoPath, copy.OriginalSize, copy.OutputDirectory, copy.PaperSize, copy.Resolution,
                                copy.Source, copy.SourceAsTarget, copy.TargetFormat, copy.TransparentColor, copy.UseGrayscale,
                                copy.UserHeight, copy.UserWidth, copy.Watermark });
+        }
+
+        [Fact]
+        public void CopyToSharesTheINIFileSoNoCopyDeletesItForTheOriginal()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "vcshare-" + Guid.NewGuid().ToString("N"))).FullName;
+            ConfigData original = new ConfigData { ConvertPath = Path.Combine(dir, "missing.exe"), Source = "in\\a.png" };
+            original.INIFile = Path.Combine(dir, "shared.ini");
+            original.WriteINIFile();
+
+            // A copy that is collected, one whose conversion fails, and one given an INI file of its own.
+            Thread worker = new Thread(() => new ConfigData().CopyTo(original));
+            worker.Start();
+            worker.Join();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.True(File.Exists(original.INIFile));
+            ConfigData failing = new ConfigData();
+            failing.CopyTo(original);
+            Assert.Throws<Exception>(() => failing.Convert());
+            Assert.True(File.Exists(original.INIFile));
+            ConfigData moved = new ConfigData();
+            moved.CopyTo(original);
+            moved.INIFile = Path.Combine(dir, "own.ini");
+            Assert.True(File.Exists(original.INIFile));
         }
     }
 }
